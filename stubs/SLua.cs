@@ -210,7 +210,7 @@ return define, metas";
 		/// <summary>An enum crosses as its integer.</summary>
 		public static void checkEnum<T>(IntPtr l, int p, out T v)
 		{
-			v = (T)toType(Lua.FromIntPtr(l), p, typeof(T));
+			checkType(l, p, out v);
 		}
 
 		public static void pushValue(IntPtr l, bool v)
