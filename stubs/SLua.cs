@@ -184,22 +184,22 @@ return define, metas";
 
 		public static void checkType(IntPtr l, int p, out string v)
 		{
-			v = (string)toType(Lua.FromIntPtr(l), p, typeof(string));
+			checkType<string>(l, p, out v);
 		}
 
 		public static void checkType(IntPtr l, int p, out float v)
 		{
-			v = (float)toType(Lua.FromIntPtr(l), p, typeof(float));
+			checkType<float>(l, p, out v);
 		}
 
 		public static void checkType(IntPtr l, int p, out int v)
 		{
-			v = (int)toType(Lua.FromIntPtr(l), p, typeof(int));
+			checkType<int>(l, p, out v);
 		}
 
 		public static void checkType(IntPtr l, int p, out bool v)
 		{
-			v = (bool)toType(Lua.FromIntPtr(l), p, typeof(bool));
+			checkType<bool>(l, p, out v);
 		}
 
 		public static void checkType<T>(IntPtr l, int p, out T v)
