@@ -7,10 +7,6 @@ using System;
 /// </summary>
 public class Lua_SDKInterface : SLua.LuaObject
 {
-	public Lua_SDKInterface()
-	{
-	}
-
 	/// <summary>
 	/// Marks the method as a native Lua callback so ahead-of-time builds can pass it to the Lua
 	/// runtime. Every wrapper registered in reg carries this attribute.

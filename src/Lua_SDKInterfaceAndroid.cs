@@ -6,10 +6,6 @@ using System;
 /// </summary>
 public class Lua_SDKInterfaceAndroid : SLua.LuaObject
 {
-    public Lua_SDKInterfaceAndroid()
-    {
-    }
-
     /// <summary>
     /// The attribute marks a method that native Lua code calls back into. Keep it on every function
     /// passed to addMember or createTypeMetatable, or ahead-of-time builds may have no callable
