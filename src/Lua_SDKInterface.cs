@@ -615,8 +615,8 @@ public class Lua_SDKInterface : SLua.LuaObject
 		{
 			SLua.LuaObject.pushValue(l, true);
 			// There is no checkSelf here because Instance is static, so the stack holds no
-			// receiver. The cast makes C# choose the object overload of pushValue.
-			SLua.LuaObject.pushValue(l, (object)SDKInterface.Instance);
+			// receiver.
+			SLua.LuaObject.pushValue(l, SDKInterface.Instance);
 			return 2;
 		}
 		catch (Exception e)
