@@ -633,42 +633,42 @@ public class Lua_SDKInterface : SLua.LuaObject
 		// Each Lua function takes its name from the wrapper's method name. Renaming a wrapper
 		// therefore renames it for Lua scripts as well. A wrapper left out of this list cannot be
 		// reached from Lua.
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(GetChannelID));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(MonitorPhoneStatus));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(QuitApplication));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(Init));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(Login));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(LoginCustom));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(SwitchLogin));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(Logout));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(ShowAccountCenter));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(SubmitGameData));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(SDKExit));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(Pay));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(IsSupportExit));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(IsSupportAccountCenter));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(IsSupportLogout));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(BundleVersion));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(ShortBundleVersion));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(GameID));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(BundleIdentifier));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(LoginPicPath));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(FBShare));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(playAD));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(goToShop));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(giveALike));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(Invite));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(ChatTranslate));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(IsSupportChatTranslate));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(IsVipLevelFive));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(goToVipService));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(sdkDiZi));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(collectInfo));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(fangChenMi));
-		SLua.LuaObject.addMember(l, new SLua.LuaCSFunction(OpenCustomerService));
+		SLua.LuaObject.addMember(l, GetChannelID);
+		SLua.LuaObject.addMember(l, MonitorPhoneStatus);
+		SLua.LuaObject.addMember(l, QuitApplication);
+		SLua.LuaObject.addMember(l, Init);
+		SLua.LuaObject.addMember(l, Login);
+		SLua.LuaObject.addMember(l, LoginCustom);
+		SLua.LuaObject.addMember(l, SwitchLogin);
+		SLua.LuaObject.addMember(l, Logout);
+		SLua.LuaObject.addMember(l, ShowAccountCenter);
+		SLua.LuaObject.addMember(l, SubmitGameData);
+		SLua.LuaObject.addMember(l, SDKExit);
+		SLua.LuaObject.addMember(l, Pay);
+		SLua.LuaObject.addMember(l, IsSupportExit);
+		SLua.LuaObject.addMember(l, IsSupportAccountCenter);
+		SLua.LuaObject.addMember(l, IsSupportLogout);
+		SLua.LuaObject.addMember(l, BundleVersion);
+		SLua.LuaObject.addMember(l, ShortBundleVersion);
+		SLua.LuaObject.addMember(l, GameID);
+		SLua.LuaObject.addMember(l, BundleIdentifier);
+		SLua.LuaObject.addMember(l, LoginPicPath);
+		SLua.LuaObject.addMember(l, FBShare);
+		SLua.LuaObject.addMember(l, playAD);
+		SLua.LuaObject.addMember(l, goToShop);
+		SLua.LuaObject.addMember(l, giveALike);
+		SLua.LuaObject.addMember(l, Invite);
+		SLua.LuaObject.addMember(l, ChatTranslate);
+		SLua.LuaObject.addMember(l, IsSupportChatTranslate);
+		SLua.LuaObject.addMember(l, IsVipLevelFive);
+		SLua.LuaObject.addMember(l, goToVipService);
+		SLua.LuaObject.addMember(l, sdkDiZi);
+		SLua.LuaObject.addMember(l, collectInfo);
+		SLua.LuaObject.addMember(l, fangChenMi);
+		SLua.LuaObject.addMember(l, OpenCustomerService);
 		// Registered as a static property (last argument false) with a null setter, so Lua can
 		// read Instance but cannot assign it.
-		SLua.LuaObject.addMember(l, "Instance", new SLua.LuaCSFunction(get_Instance), null, false);
+		SLua.LuaObject.addMember(l, "Instance", get_Instance, null, false);
 		// Must run after all addMember calls, because it closes the table opened by getTypeTable.
 		// The null constructor means Lua cannot create an SDKInterface of its own and has to use
 		// Instance.
