@@ -22,9 +22,9 @@ public abstract class SDKInterface
 	public abstract void SwitchLogin();
 	public abstract bool Logout(string a1, string a2, string a3, string a4);
 	public abstract bool ShowAccountCenter();
-	public abstract void SubmitGameData(SDKExtraGameData a1);
+	public abstract void SubmitGameData(SDKExtraGameData gameData);
 	public abstract bool SDKExit();
-	public abstract void Pay(SDKPayParams a1);
+	public abstract void Pay(SDKPayParams payParams);
 	public abstract bool IsSupportExit();
 	public abstract bool IsSupportAccountCenter();
 	public abstract bool IsSupportLogout();

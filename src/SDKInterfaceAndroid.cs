@@ -24,16 +24,16 @@ public class SDKInterfaceAndroid : SDKInterface
 	public override bool Logout(string a1, string a2, string a3, string a4) { return currentActivity.Call<bool>("logout", a1, a2, a3, a4); }
 	public override bool ShowAccountCenter() { return currentActivity.Call<bool>("showAccountCenter"); }
 
-	public override void SubmitGameData(SDKExtraGameData a1)
+	public override void SubmitGameData(SDKExtraGameData gameData)
 	{
-		currentActivity.Call("submitGameData", a1.dataType, a1.roleID, a1.roleName, a1.roleLevel, a1.serverID, a1.serverName);
+		currentActivity.Call("submitGameData", gameData.dataType, gameData.roleID, gameData.roleName, gameData.roleLevel, gameData.serverID, gameData.serverName);
 	}
 
 	public override bool SDKExit() { return currentActivity.Call<bool>("sdkExit"); }
 
-	public override void Pay(SDKPayParams a1)
+	public override void Pay(SDKPayParams payParams)
 	{
-		currentActivity.Call("pay", a1.productId, a1.productName, a1.price, a1.buyNum, a1.extension);
+		currentActivity.Call("pay", payParams.productId, payParams.productName, payParams.price, payParams.buyNum, payParams.extension);
 	}
 
 	public override bool IsSupportExit() { return currentActivity.Call<bool>("isSupportExit"); }
