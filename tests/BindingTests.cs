@@ -4,11 +4,11 @@ using KeraLua;
 using Xunit;
 
 /// <summary>
-/// One test a job of shared/JOBS.md, each a Lua script run in a state bound by the bind list, then
-/// the error paths. The tests share the data files and the SDK instance, so they stay in this one
+/// One test for each thing a Lua script does through the bindings, each a script run in a state
+/// bound by the bind list, then the error paths. The tests share the data files and the SDK instance, so they stay in this one
 /// class, which xunit runs in sequence.
 /// </summary>
-public class JobTests
+public class BindingTests
 {
 	/// <summary>Runs the script, fails with its Lua error, and gives what C# printed meanwhile.</summary>
 	static string Run(string script)
