@@ -213,26 +213,6 @@ return define, metas";
 			checkType(l, p, out v);
 		}
 
-		public static void pushValue(IntPtr l, bool v)
-		{
-			Lua.FromIntPtr(l).PushBoolean(v);
-		}
-
-		public static void pushValue(IntPtr l, string v)
-		{
-			Lua.FromIntPtr(l).PushString(v);
-		}
-
-		public static void pushValue(IntPtr l, float v)
-		{
-			Lua.FromIntPtr(l).PushNumber(v);
-		}
-
-		public static void pushValue(IntPtr l, int v)
-		{
-			Lua.FromIntPtr(l).PushInteger(v);
-		}
-
 		/// <summary>
 		/// Plain values as Lua values; any other object as a userdata with the members of its type's
 		/// binding, or of its nearest registered base type, else with its fields, properties, list
